@@ -1,0 +1,7 @@
+// 回転軸.
+public enum DimensionType
+{
+	X,
+	Y,
+	Z,
+}
