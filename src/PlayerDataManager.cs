@@ -2397,12 +2397,12 @@ public class PlayerDataManager : MonoBehaviour
 		spPenguin_2m.bulletData.damage = 2;
 		spPenguin_2m.bulletData.rotateSpeed = 1200;
 		spPenguin_2m.bulletData.speed = 35f;
-		spPenguin_2m.pos = new Vector3 (0, 0, 0f);
+		spPenguin_2m.pos = Vector3.zero;
 		spPenguin_2m.lineMargin = 0;
 		spPenguin_2m.lineCount = 10;
 		spPenguin_2m.bulletData.limitSecond = 1f;
 		spPenguin_2m.angleW = 0;
-		spPenguin_2m.angleWAddAngle = 360f / (float)spPenguin_2m.lineCount;
+		spPenguin_2m.angleWAddAngle = 360f / spPenguin_2m.lineCount;
 		MissileData spPenguin_homing = new MissileData ();
 		spPenguin_homing.rotateSpeed = 0.7f;
 		spPenguin_homing.rotateUpSpeed = 0.0f;
