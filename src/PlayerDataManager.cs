@@ -1087,8 +1087,8 @@ public class PlayerDataManager : MonoBehaviour
 		foreach (MuzzleData m in tombo2_lines) {
 			m.pos.x = 0.8f;
 		}
-		List<MuzzleData> tombo2_rocketss = muzzleManager.GetMuzzleData (tombo2.muzzleList, ItemType.ROCKET);
-		foreach (MuzzleData m in tombo2_rocketss) {
+		List<MuzzleData> tombo2_rockets = muzzleManager.GetMuzzleData (tombo2.muzzleList, ItemType.ROCKET);
+		foreach (MuzzleData m in tombo2_rockets) {
 			m.angleW = 180;
 			m.pos = new Vector3 (0, 4, -3);
 			m.lineCount = 2;
@@ -1546,13 +1546,13 @@ public class PlayerDataManager : MonoBehaviour
 		rhino3.rotateTargetX = 3;
 		rhino3.muzzleList = muzzleManager.CreateDefaultMuzzleList (new Vector3 (0, 3, 2f));
 		muzzleManager.AddMuzzleData (rhino3.muzzleList, ItemType.STASIS, null, null, null, null);
-		List<MuzzleData> rhino3_beams = muzzleManager.GetMuzzleData (rhino3.muzzleList, ItemType.STASIS);
-		rhino3_beams [1].bulletData = rhino3_beams [0].bulletData;
-		rhino3_beams [0].pos = new Vector3 (-1.4f, 4.0f, 1.5f);
-		rhino3_beams [1].pos = new Vector3 (1.4f, 4.0f, 1.5f);
-		rhino3_beams [0].angleW = -22;
-		rhino3_beams [1].angleW = 22;
-		foreach (MuzzleData m in rhino3_beams) {
+		List<MuzzleData> rhino3_stasis = muzzleManager.GetMuzzleData (rhino3.muzzleList, ItemType.STASIS);
+		rhino3_stasis [1].bulletData = rhino3_stasis [0].bulletData;
+		rhino3_stasis [0].pos = new Vector3 (-1.4f, 4.0f, 1.5f);
+		rhino3_stasis [1].pos = new Vector3 (1.4f, 4.0f, 1.5f);
+		rhino3_stasis [0].angleW = -22;
+		rhino3_stasis [1].angleW = 22;
+		foreach (MuzzleData m in rhino3_stasis) {
 			m.rapidCount = 1;
 			m.rapidInterval = 0.2f;
 			m.restInterval = 1.5f;
@@ -1936,9 +1936,9 @@ public class PlayerDataManager : MonoBehaviour
 		kabuto1.rotateSpeed = 10;
 		kabuto1.breakMaterial = MainController.Instance.MaterialManager.orangeSuper;
 		kabuto1.muzzleList = muzzleManager.CreateDefaultMuzzleList (new Vector3 (0f, 3.5f, 2f));
-		BeamData kabuto1_2_beamData = new BeamData ();
-		kabuto1_2_beamData.duration = 0.6f;
-		kabuto1_2_beamData.isRotate = false;
+		BeamData kabuto1_beamData = new BeamData ();
+		kabuto1_beamData.duration = 0.6f;
+		kabuto1_beamData.isRotate = false;
 		BulletSoundData kabuto1_sound = new BulletSoundData ();
 		kabuto1_sound.seData = MainController.Instance.SoundMaker.seHitBeam;
 		kabuto1_sound.volume = 0.15f;
@@ -1946,7 +1946,7 @@ public class PlayerDataManager : MonoBehaviour
 		kabuto1_sound.timePitch = true;
 		kabuto1_sound.timePitchRate = 0.2f;
 		kabuto1_sound.killOld = false;
-		MuzzleData kabuto1_0 = muzzleManager.AddMuzzleData (kabuto1.muzzleList, ItemType.CUSTOM, null, kabuto1_2_beamData, null, null);
+		MuzzleData kabuto1_0 = muzzleManager.AddMuzzleData (kabuto1.muzzleList, ItemType.CUSTOM, null, kabuto1_beamData, null, null);
 		kabuto1_0.syncAngle = true;
 		kabuto1_0.bulletData.hitSound = kabuto1_sound;
 		kabuto1_0.bulletData.prefab = MainController.Instance.MuzzleManager.goPlayerBulletRotary;
@@ -2025,8 +2025,8 @@ public class PlayerDataManager : MonoBehaviour
 		bear3.animScale = 2.2f;
 		bear3.rotateSpeed = 30;
 		bear3.muzzleList = muzzleManager.CreateDefaultMuzzleList (new Vector3 (0f, 4, 2.5f));
-		List<MuzzleData> bear3_beams = muzzleManager.GetMuzzleData (bear3.muzzleList, ItemType.LINE);
-		foreach (MuzzleData m in bear3_beams) {
+		List<MuzzleData> bear3_lines = muzzleManager.GetMuzzleData (bear3.muzzleList, ItemType.LINE);
+		foreach (MuzzleData m in bear3_lines) {
 			m.pos.x = 1f;
 		}
 		List<MuzzleData> bear3_support = muzzleManager.GetMuzzleData (bear3.muzzleList, ItemType.SUPPORT);
@@ -2167,22 +2167,22 @@ public class PlayerDataManager : MonoBehaviour
 		bear4.rotateSpeed = 30;
 		bear4.breakMaterial = MainController.Instance.MaterialManager.stasis;
 		bear4.muzzleList = muzzleManager.CreateDefaultMuzzleList (new Vector3 (0f, 4, 2.5f));
-		MuzzleData bear4_beams = muzzleManager.AddMuzzleData (bear4.muzzleList, ItemType.LINE, null, null, muzzleManager.CreateStasisData (), null);
-		bear4_beams.bulletData.damage = 0;
-		bear4_beams.bulletData.speed = 90;
-		bear4_beams.bulletData.rotateSpeed = 2000;
-		bear4_beams.bulletData.isFlush = true;
-		bear4_beams.bulletData.stasisData.stayDuration = 0.0f;
-		bear4_beams.bulletData.hitSound = muzzleManager.CreateSoundStasis ();
-		bear4_beams.bulletData.hitSound.volume = 0.15f;
-		bear4_beams.bulletData.hitSound.pitch = 1.2f;
-		bear4_beams.bulletData.prefab = MainController.Instance.MuzzleManager.goPlayerBulletHoming;
-		bear4_beams.bulletData.material = MainController.Instance.MaterialManager.stasis;
-		bear4_beams.bulletData.changeParticleColor = true;
-		bear4_beams.pos = new Vector3 (0, 4.1f, 2.5f);
-		bear4_beams.lineCount = 1;
-		bear4_beams.rapidCount = 1;
-		bear4_beams.restInterval = 0.25f;
+		MuzzleData bear4_line = muzzleManager.AddMuzzleData (bear4.muzzleList, ItemType.LINE, null, null, muzzleManager.CreateStasisData (), null);
+		bear4_line.bulletData.damage = 0;
+		bear4_line.bulletData.speed = 90;
+		bear4_line.bulletData.rotateSpeed = 2000;
+		bear4_line.bulletData.isFlush = true;
+		bear4_line.bulletData.stasisData.stayDuration = 0.0f;
+		bear4_line.bulletData.hitSound = muzzleManager.CreateSoundStasis ();
+		bear4_line.bulletData.hitSound.volume = 0.15f;
+		bear4_line.bulletData.hitSound.pitch = 1.2f;
+		bear4_line.bulletData.prefab = MainController.Instance.MuzzleManager.goPlayerBulletHoming;
+		bear4_line.bulletData.material = MainController.Instance.MaterialManager.stasis;
+		bear4_line.bulletData.changeParticleColor = true;
+		bear4_line.pos = new Vector3 (0, 4.1f, 2.5f);
+		bear4_line.lineCount = 1;
+		bear4_line.rapidCount = 1;
+		bear4_line.restInterval = 0.25f;
 
 		zalleNor1.isCrossOver = true;
 		zalleNor1.linkURL = "http://partner-media.example/archives/0001.html";
